@@ -51,19 +51,19 @@ namespace RalvoDor.WinSplit
                 switch (this.cdCombo.SelectedIndex)
                 {
                     case 0:
-                        splitter.MaxPartSize = 580608;
+                        splitter.MaxPartSize = 580608000;
                         break;
                     case 1:
-                        splitter.MaxPartSize = 681984;
+                        splitter.MaxPartSize = 681984000;
                         break;
                     case 2:
-                        splitter.MaxPartSize = 737280;
+                        splitter.MaxPartSize = 737280000;
                         break;
                     case 3:
-                        splitter.MaxPartSize = 829440;
+                        splitter.MaxPartSize = 829440000;
                         break;
                     case 4:
-                        splitter.MaxPartSize = 912384;
+                        splitter.MaxPartSize = 912384000;
                         break;
                 }
             }
@@ -118,6 +118,7 @@ namespace RalvoDor.WinSplit
 
         private void numberOfPartsRadio_CheckedChanged(object sender, EventArgs e)
         {
+            if (!((RadioButton)sender).Checked) return;
             this.maxPartSizeRadio.Checked = false;
             this.cdRadio.Checked = false;
             this.discRadio.Checked = false;
@@ -125,6 +126,7 @@ namespace RalvoDor.WinSplit
 
         private void maxPartSizeRadio_CheckedChanged(object sender, EventArgs e)
         {
+            if (!((RadioButton)sender).Checked) return;
             this.numberOfPartsRadio.Checked = false;
             this.cdRadio.Checked = false;
             this.discRadio.Checked = false;
@@ -132,6 +134,7 @@ namespace RalvoDor.WinSplit
 
         private void cdRadio_CheckedChanged(object sender, EventArgs e)
         {
+            if (!((RadioButton)sender).Checked) return;
             this.numberOfPartsRadio.Checked = false;
             this.maxPartSizeRadio.Checked = false;
             this.discRadio.Checked = false;
@@ -139,6 +142,7 @@ namespace RalvoDor.WinSplit
 
         private void discRadio_CheckedChanged(object sender, EventArgs e)
         {
+            if (!((RadioButton)sender).Checked) return;
             this.numberOfPartsRadio.Checked = false;
             this.maxPartSizeRadio.Checked = false;
             this.cdRadio.Checked = false;
