@@ -58,6 +58,8 @@ namespace WinSplit.Tests
             var bytes = new byte[length];
             new Random(length).NextBytes(bytes);
             File.WriteAllBytes(path, bytes);
+            // Mono's dialog would open in the last folder of an earlier run, which is gone.
+            ((FileDialog)typeof(Form1).GetField("chooseFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).InitialDirectory = dir;
             WithDialog(Find<Button>("chooseBtn").PerformClick, dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
@@ -120,11 +122,17 @@ namespace WinSplit.Tests
         public void SizeThatIsNotAnIntegerDisablesSplit()
         {
             Choose(100);
+            Find<RadioButton>("maxPartSizeRadio").Checked = true;
             Find<TextBox>("maxSizeTextBox").Text = "1.5";
 
             Assert.False(Find<Button>("SplitFilesBtn").Enabled);
             var errors = (ErrorProvider)typeof(Form1).GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Assert.Equal("Please insert an integer.", errors.GetError(Find<ComboBox>("maxSizeCombo")));
+
+            // Choosing a file enables "Split files" again; the split then fails with its message.
+            Choose(100);
+            Assert.Equal("The file could not be splittet.\nPossibly the destination files already exist.", Split());
+            Assert.True(Find<Button>("chooseBtn").Enabled);
         }
 
         [Fact]

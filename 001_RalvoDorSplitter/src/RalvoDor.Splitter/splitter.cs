@@ -67,7 +67,7 @@ namespace RalvoDor.Splitter
             byte[] buffer = new byte[SplitterOptions.buffer];
             int currentPartNumber = 1;
             long start = 0;
-            FileStream fs = new FileStream(originalFile, FileMode.Open);
+            FileStream fs = new FileStream(originalFile, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             long splitSize = 0;
             FileStream fsw;

@@ -32,50 +32,50 @@ namespace RalvoDor.WinSplit
             Boolean err = false;
             this.enableAll(false);
 
-            Splitter.Splitter splitter = new Splitter.Splitter(this.fileNameTextBox.Text);
-            
-            if(this.maxPartSizeRadio.Checked) {
-                splitter.MaxPartSize = (long)int.Parse(this.maxSizeTextBox.Text) * 1024;
-                if (this.maxSizeCombo.Text == "MB")
-                {
-                    splitter.MaxPartSize = (long)int.Parse(this.maxSizeTextBox.Text) * 1024 * 1024;
-                }
-            }
-            
-            if(this.numberOfPartsRadio.Checked) {
-                splitter.Parts = (int) this.maxPartsCombo.Value;
-            }
-
-            if (this.cdRadio.Checked)
-            {
-                switch (this.cdCombo.SelectedIndex)
-                {
-                    case 0:
-                        splitter.MaxPartSize = 580608000;
-                        break;
-                    case 1:
-                        splitter.MaxPartSize = 681984000;
-                        break;
-                    case 2:
-                        splitter.MaxPartSize = 737280000;
-                        break;
-                    case 3:
-                        splitter.MaxPartSize = 829440000;
-                        break;
-                    case 4:
-                        splitter.MaxPartSize = 912384000;
-                        break;
-                }
-            }
-            if (this.discRadio.Checked)
-            {
-                splitter.MaxPartSize = 1474560;
-            }
-
-            splitter.Buffer = 16 * 1024;
-         
             try
             {
+                Splitter.Splitter splitter = new Splitter.Splitter(this.fileNameTextBox.Text);
+            
+                if(this.maxPartSizeRadio.Checked) {
+                    splitter.MaxPartSize = (long)int.Parse(this.maxSizeTextBox.Text) * 1024;
+                    if (this.maxSizeCombo.Text == "MB")
+                    {
+                        splitter.MaxPartSize = (long)int.Parse(this.maxSizeTextBox.Text) * 1024 * 1024;
+                    }
+                }
+            
+                if(this.numberOfPartsRadio.Checked) {
+                    splitter.Parts = (int) this.maxPartsCombo.Value;
+                }
+
+                if (this.cdRadio.Checked)
+                {
+                    switch (this.cdCombo.SelectedIndex)
+                    {
+                        case 0:
+                            splitter.MaxPartSize = 580608000;
+                            break;
+                        case 1:
+                            splitter.MaxPartSize = 681984000;
+                            break;
+                        case 2:
+                            splitter.MaxPartSize = 737280000;
+                            break;
+                        case 3:
+                            splitter.MaxPartSize = 829440000;
+                            break;
+                        case 4:
+                            splitter.MaxPartSize = 912384000;
+                            break;
+                    }
+                }
+                if (this.discRadio.Checked)
+                {
+                    splitter.MaxPartSize = 1474560;
+                }
+
+                splitter.Buffer = 16 * 1024;
+         
                 splitter.Split();
             }
             catch
