@@ -41,20 +41,20 @@ namespace RalvoDor.WinSplit
             this.discRadio = new System.Windows.Forms.RadioButton();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.numberOfPartsRadio = new System.Windows.Forms.RadioButton();
-            this.maxPartsCombo = new System.Windows.Forms.NumericUpDown();
+            this.numberOfPartsUpDown = new System.Windows.Forms.NumericUpDown();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.maxPartSizeRadio = new System.Windows.Forms.RadioButton();
             this.maxSizeTextBox = new System.Windows.Forms.TextBox();
             this.maxSizeCombo = new System.Windows.Forms.ComboBox();
             this.SplitFilesBtn = new System.Windows.Forms.Button();
-            this.homePageLinkLbl = new System.Windows.Forms.LinkLabel();
+            this.copyrightLinkLbl = new System.Windows.Forms.LinkLabel();
             this.chooseFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.flowLayoutPanel3.SuspendLayout();
             this.flowLayoutPanel2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.maxPartsCombo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberOfPartsUpDown)).BeginInit();
             this.flowLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.SuspendLayout();
@@ -172,7 +172,7 @@ namespace RalvoDor.WinSplit
             // flowLayoutPanel2
             // 
             this.flowLayoutPanel2.Controls.Add(this.numberOfPartsRadio);
-            this.flowLayoutPanel2.Controls.Add(this.maxPartsCombo);
+            this.flowLayoutPanel2.Controls.Add(this.numberOfPartsUpDown);
             this.flowLayoutPanel2.Location = new System.Drawing.Point(9, 19);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             this.flowLayoutPanel2.Size = new System.Drawing.Size(418, 33);
@@ -191,19 +191,19 @@ namespace RalvoDor.WinSplit
             this.numberOfPartsRadio.UseVisualStyleBackColor = true;
             this.numberOfPartsRadio.CheckedChanged += new System.EventHandler(this.numberOfPartsRadio_CheckedChanged);
             // 
-            // maxPartsCombo
+            // numberOfPartsUpDown
             // 
-            this.maxPartsCombo.Location = new System.Drawing.Point(163, 3);
-            this.maxPartsCombo.Minimum = new decimal(new int[] {
+            this.numberOfPartsUpDown.Location = new System.Drawing.Point(163, 3);
+            this.numberOfPartsUpDown.Minimum = new decimal(new int[] {
             2,
             0,
             0,
             0});
-            this.maxPartsCombo.Name = "maxPartsCombo";
-            this.maxPartsCombo.Size = new System.Drawing.Size(52, 20);
-            this.maxPartsCombo.TabIndex = 1;
-            this.maxPartsCombo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.maxPartsCombo.Value = new decimal(new int[] {
+            this.numberOfPartsUpDown.Name = "numberOfPartsUpDown";
+            this.numberOfPartsUpDown.Size = new System.Drawing.Size(52, 20);
+            this.numberOfPartsUpDown.TabIndex = 1;
+            this.numberOfPartsUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numberOfPartsUpDown.Value = new decimal(new int[] {
             2,
             0,
             0,
@@ -267,18 +267,18 @@ namespace RalvoDor.WinSplit
             this.SplitFilesBtn.UseVisualStyleBackColor = true;
             this.SplitFilesBtn.Click += new System.EventHandler(this.SplitFilesBtn_Click);
             // 
-            // homePageLinkLbl
+            // copyrightLinkLbl
             // 
-            this.homePageLinkLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.homePageLinkLbl.AutoSize = true;
-            this.homePageLinkLbl.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.homePageLinkLbl.Location = new System.Drawing.Point(335, 323);
-            this.homePageLinkLbl.Name = "homePageLinkLbl";
-            this.homePageLinkLbl.Size = new System.Drawing.Size(107, 13);
-            this.homePageLinkLbl.TabIndex = 3;
-            this.homePageLinkLbl.TabStop = true;
-            this.homePageLinkLbl.Text = "copyright and license";
-            this.homePageLinkLbl.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.homePageLinkLbl_LinkClicked);
+            this.copyrightLinkLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.copyrightLinkLbl.AutoSize = true;
+            this.copyrightLinkLbl.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.copyrightLinkLbl.Location = new System.Drawing.Point(335, 323);
+            this.copyrightLinkLbl.Name = "copyrightLinkLbl";
+            this.copyrightLinkLbl.Size = new System.Drawing.Size(107, 13);
+            this.copyrightLinkLbl.TabIndex = 3;
+            this.copyrightLinkLbl.TabStop = true;
+            this.copyrightLinkLbl.Text = "copyright and license";
+            this.copyrightLinkLbl.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.copyrightLinkLbl_LinkClicked);
             // 
             // chooseFileDialog
             // 
@@ -297,7 +297,7 @@ namespace RalvoDor.WinSplit
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(454, 339);
-            this.Controls.Add(this.homePageLinkLbl);
+            this.Controls.Add(this.copyrightLinkLbl);
             this.Controls.Add(this.SplitFilesBtn);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
@@ -317,7 +317,7 @@ namespace RalvoDor.WinSplit
             this.flowLayoutPanel3.PerformLayout();
             this.flowLayoutPanel2.ResumeLayout(false);
             this.flowLayoutPanel2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.maxPartsCombo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberOfPartsUpDown)).EndInit();
             this.flowLayoutPanel1.ResumeLayout(false);
             this.flowLayoutPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
@@ -339,9 +339,9 @@ namespace RalvoDor.WinSplit
         private System.Windows.Forms.ComboBox maxSizeCombo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.RadioButton numberOfPartsRadio;
-        private System.Windows.Forms.NumericUpDown maxPartsCombo;
+        private System.Windows.Forms.NumericUpDown numberOfPartsUpDown;
         private System.Windows.Forms.Button SplitFilesBtn;
-        private System.Windows.Forms.LinkLabel homePageLinkLbl;
+        private System.Windows.Forms.LinkLabel copyrightLinkLbl;
         private System.Windows.Forms.OpenFileDialog chooseFileDialog;
         private System.Windows.Forms.RadioButton discRadio;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;

@@ -45,7 +45,7 @@ namespace RalvoDor.WinSplit
                 }
             
                 if(this.numberOfPartsRadio.Checked) {
-                    splitter.Parts = (int) this.maxPartsCombo.Value;
+                    splitter.Parts = (int) this.numberOfPartsUpDown.Value;
                 }
 
                 if (this.cdRadio.Checked)
@@ -148,7 +148,7 @@ namespace RalvoDor.WinSplit
             this.cdRadio.Checked = false;
         }
 
-        private void homePageLinkLbl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void copyrightLinkLbl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             AboutBox aboutBox = new AboutBox();
             aboutBox.Show();
@@ -162,7 +162,7 @@ namespace RalvoDor.WinSplit
             this.discRadio.Enabled = _enable;
             this.maxPartSizeRadio.Enabled = _enable;
             this.numberOfPartsRadio.Enabled = _enable;
-            this.maxPartsCombo.Enabled = _enable;
+            this.numberOfPartsUpDown.Enabled = _enable;
             this.maxSizeCombo.Enabled = _enable;
             this.maxSizeTextBox.Enabled = _enable;
             this.cdCombo.Enabled = _enable;

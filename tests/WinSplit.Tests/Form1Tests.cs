@@ -98,7 +98,7 @@ namespace WinSplit.Tests
         public void SplitsIntoTheChosenNumberOfParts()
         {
             Choose(10000);
-            Find<NumericUpDown>("maxPartsCombo").Value = 3;
+            Find<NumericUpDown>("numberOfPartsUpDown").Value = 3;
 
             Assert.Equal("Splitting files finished\nPress OK to go on.", Split());
             Assert.Equal(new long[] { 3334, 3334, 3332 }, PartSizes());
@@ -169,7 +169,7 @@ namespace WinSplit.Tests
         [Fact]
         public void CopyrightLinkOpensTheAboutBox()
         {
-            var link = Find<LinkLabel>("homePageLinkLbl");
+            var link = Find<LinkLabel>("copyrightLinkLbl");
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
 
